@@ -14,11 +14,11 @@ namespace BelriTro.Example
 				return 1;
 			}
 
-			Show("Sqrt", () => DecimalOps.Sqrt(X).ToString(CultureInfo.InvariantCulture));
-			Show("Log", () => DecimalOps.Log(X).ToString(CultureInfo.InvariantCulture));
-			Show("Exp", () => DecimalOps.Exp(X).ToString(CultureInfo.InvariantCulture));
-			Show("SinDeg", () => DecimalOps.SinDeg(X).ToString(CultureInfo.InvariantCulture));
-			Show("CosDeg", () => DecimalOps.CosDeg(X).ToString(CultureInfo.InvariantCulture));
+			Show("Sqrt", () => DecimalOps.Sqrt(X));
+			Show("Log", () => DecimalOps.Log(X));
+			Show("Exp", () => DecimalOps.Exp(X));
+			Show("SinDeg", () => DecimalOps.SinDeg(X));
+			Show("CosDeg", () => DecimalOps.CosDeg(X));
 			Show("Deg2Dms", () =>
 			{	DecimalOps.Deg2Dms(X, out int d, out int m, out decimal s, out int sign);
 				return string.Format(CultureInfo.InvariantCulture, "{0}{1} deg {2} min {3} sec", sign < 0 ? "-" : "", d, m, s);
@@ -27,16 +27,16 @@ namespace BelriTro.Example
 		}
 
 		///<summary>Prints one result a line, or the exception's message where the library refuses the number</summary>
-		static void Show(string Name, Func<string> Result)
+		static void Show(string Name, Func<object> Result)
 		{
-			string text;
+			object value;
 			try
-			{	text = Result();
+			{	value = Result();
 			}
 			catch(ArithmeticException e)
-			{	text = e.Message;
+			{	value = e.Message;
 			}
-			Console.WriteLine(Name + ": " + text);
+			Console.WriteLine(string.Format(CultureInfo.InvariantCulture, "{0}: {1}", Name, value));
 		}
 	}
 }
