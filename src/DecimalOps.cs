@@ -193,13 +193,14 @@ namespace BelriTro
 			if (CompareOps.ValueIsZero(X))
 				return 0.0m;
 
-			decimal _ResX = 1m;
+			// Starts from e^(ln X / N), so that the powers of the estimate stay near X.
+			decimal _ResX = Exp(Log(X) / N);
 			int nComputations = 0;
 			bool exitLoop = false;
             do
 			{
-				// Newton's step for r^N = X: r' = (X / r^(N-1) + (N-1) r) / N. Example: X = 8, N =
-				// 3 gives 1, then 3.333, then 2.462, ..., approaching 2.
+				// Newton's step for r^N = X: r' = (X / r^(N-1) + (N-1) r) / N, which corrects
+				// the last digits of the start. Example: X = 8, N = 3 gives r' = (8 / r^2 + 2 r) / 3.
 				decimal next = ((X / IntPow(_ResX, N - 1) + (N - 1) * _ResX)) / ((decimal)N);
 				nComputations++;
 
@@ -238,10 +239,18 @@ namespace BelriTro
 			if(CompareOps.SameValue(X, 1.0m))
 				return 0.0m;
 
-			// Uses ln X = 2 * (y + y^3/3 + y^5/5 + ...) with y = (X-1)/(X+1). For every positive
-			// X, y lies in (-1, 1), so the series converges. It converges fastest for X near 1.
-			// Example: X = 3 gives y = 0.5, and 2 * (0.5 + 0.041667 + 0.00625 + 0.001116 + ...) ≈
-			// 1.0986.
+			// Halves or doubles X into [0.5, 2], where the series below converges fast, and counts
+			// the steps, each worth ln 2.
+			int nHalvings = 0;
+			for(; CompareOps.GreaterValue(X, 2m); nHalvings++)
+				X /= 2m;
+			for(; CompareOps.LesserValue(X, 0.5m); nHalvings--)
+				X *= 2m;
+
+			// Uses ln X = 2 * (y + y^3/3 + y^5/5 + ...) with y = (X-1)/(X+1). For X in [0.5, 2],
+			// y lies in [-1/3, 1/3], so the series converges fast.
+			// Example: X = 3 is halved once to 1.5, which gives y = 0.2, and
+			// 2 * (0.2 + 0.0026667 + 0.000064 + ...) ≈ 0.405465; adding ln 2 gives 1.0986.
 			decimal varY = (X-1) / (X+1);
 			decimal varT = varY * varY;
 			bool DoLoopLeave = false;
@@ -265,8 +274,9 @@ namespace BelriTro
 					varR = resultant;
 			}while(!DoLoopLeave && varCont < 50000);
 
-			// The series sums atanh(y), and ln X is twice that.
-			return 2m*resultant;
+			// The series sums atanh(y), and ln X is twice that, plus ln 2 for each halving.
+			return 2m*resultant + nHalvings * 0.69314718055994530941723212146m;
+			//0.69314718055994530942m = Log(2)
 		}
 
 
@@ -337,6 +347,10 @@ namespace BelriTro
 		{
 			if(CompareOps.ValueIsZero(X))
 				return 1.0m;
+			// A negative X would give alternating terms that cancel and leave no correct digits,
+			// so e^X is taken as 1 / e^-X.
+			if(CompareOps.ValueIsNegative(X))
+				return 1.0m / Exp(-X);
     
 
 			// varR holds the current Taylor term X^n/n!, and resultant starts at 1 + X.

@@ -68,6 +68,7 @@ namespace BelriTro.Tests
 		{
 			Near(2, DecimalOps.NthRoot(8, 3));
 			Near(Math.Pow(10, 0.2), DecimalOps.NthRoot(10.0, 5));
+			Near(Math.Pow(1e6, 0.1), DecimalOps.NthRoot(1000000, 10));
 			Assert.Equal(0m, DecimalOps.NthRoot(0m, 4));
 		}
 
@@ -76,6 +77,7 @@ namespace BelriTro.Tests
 		{
 			Near(Math.Log(3), DecimalOps.Log(3));
 			Near(Math.Log(0.002), DecimalOps.Log(0.002m));
+			Near(Math.Log(1e6), DecimalOps.Log(1000000));
 			Assert.Equal(0m, DecimalOps.Log(1m));
 			Near(3, DecimalOps.Log10(1000));
 			Near(-2, DecimalOps.Log10(0.01));
@@ -87,6 +89,7 @@ namespace BelriTro.Tests
 		{
 			Near(Math.E, DecimalOps.Exp(1));
 			Near(Math.Exp(-5), DecimalOps.Exp(-5m));
+			Near(Math.Exp(-40), DecimalOps.Exp(-40m), 1e-28);
 			Assert.Equal(1m, DecimalOps.Exp(0m));
 			Near(100, DecimalOps.TenPow(2), 1e-10);
 			Near(Math.Sqrt(10), DecimalOps.TenPow(0.5));
