@@ -1252,20 +1252,20 @@ namespace BelriTro
 
 
 		///<summary>Returns the arc tan of the given value, in the range -Pi, +Pi </summary>
-		public static decimal Atan2(double X, double Y)
+		public static decimal Atan2(double Y, double X)
 		{
 			decimal dec_X = (decimal) X;
 			decimal dec_Y = (decimal) Y;
-			return Atan2(dec_X, dec_Y);
+			return Atan2(dec_Y, dec_X);
 		}
 
 
 		///<summary>Returns the arc tan of the given value, in the range -Pi, +Pi </summary>
-		public static decimal Atan2(int X, int Y)
+		public static decimal Atan2(int Y, int X)
 		{
 			decimal dec_X = (decimal) X;
 			decimal dec_Y = (decimal) Y;
-			return Atan2(dec_X, dec_Y);
+			return Atan2(dec_Y, dec_X);
 		}
 
 
