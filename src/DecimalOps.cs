@@ -31,7 +31,7 @@ namespace BelriTro
 		public static decimal SignXY(int X, int Y)
 		{
 			// Math.Abs throws OverflowException for int.MinValue.
-			decimal result = (decimal) System.Math.Abs(X);
+			decimal result = System.Math.Abs(X);
 			if(Y<0)
 				result = -result;
 			return result; 
@@ -201,7 +201,7 @@ namespace BelriTro
 			{
 				// Newton's step for r^N = X: r' = (X / r^(N-1) + (N-1) r) / N, which corrects
 				// the last digits of the start. Example: X = 8, N = 3 gives r' = (8 / r^2 + 2 r) / 3.
-				decimal next = ((X / IntPow(_ResX, N - 1) + (N - 1) * _ResX)) / ((decimal)N);
+				decimal next = (X / IntPow(_ResX, N - 1) + (N - 1) * _ResX) / N;
 				nComputations++;
 
 				if(_ResX == next)
@@ -266,7 +266,7 @@ namespace BelriTro
 			{
 				varCont += 2;
 				varP *= varT;
-				resultant += varP / ((decimal)varCont);
+				resultant += varP / varCont;
 
 				if(resultant == varR)
 					DoLoopLeave = true;
@@ -1087,9 +1087,9 @@ namespace BelriTro
 				// Example: varCont = 3 multiplies by 1/2 * X^2, and varCont = 5 then multiplies by
 				// 3/4 * X^2. Each term is divided by varCont only when it is added, so varR keeps
 				// no divisor between passes.
-				varR =  ((varCont-2) * varR * X * X) / ((decimal)(varCont-1));
+				varR =  ((varCont-2) * varR * X * X) / (varCont-1);
 
-				resultant += varR / ((decimal)varCont);
+				resultant += varR / varCont;
 
 				if(resultant == varP)
 					DoLoopLeave = true;
@@ -1155,9 +1155,9 @@ namespace BelriTro
 				varCont += 2;
 				varR = varR * X * X;
 				if(d)
-					resultant = resultant - (varR / ((decimal)varCont));
+					resultant = resultant - (varR / varCont);
 				else
-					resultant = resultant + (varR /((decimal)varCont));
+					resultant = resultant + (varR / varCont);
 				if(resultant == varP)
 					DoLoopLeave = true;
 
