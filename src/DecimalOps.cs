@@ -194,23 +194,23 @@ namespace BelriTro
 				return 0.0m;
 
 			// Starts from e^(ln X / N), so that the powers of the estimate stay near X.
-			decimal _ResX = Exp(Log(X) / N);
+			decimal resultant = Exp(Log(X) / N);
 			int nComputations = 0;
 			bool exitLoop = false;
             do
 			{
 				// Newton's step for r^N = X: r' = (X / r^(N-1) + (N-1) r) / N, which corrects
 				// the last digits of the start. Example: X = 8, N = 3 gives r' = (8 / r^2 + 2 r) / 3.
-				decimal next = (X / IntPow(_ResX, N - 1) + (N - 1) * _ResX) / N;
+				decimal next = (X / IntPow(resultant, N - 1) + (N - 1) * resultant) / N;
 				nComputations++;
 
-				if(_ResX == next)
+				if(resultant == next)
 					exitLoop = true;
 				else
-					_ResX = next;
+					resultant = next;
 			}while(!exitLoop && nComputations < 100);			
 
-			return _ResX; 
+			return resultant; 
 		}
 
 
@@ -850,7 +850,7 @@ namespace BelriTro
 			// keep the terms small.
 			decimal varR  = varAngleInRadians; 
 			bool DoLoopLeave =false;
-			bool d = false;
+			bool subtractTerm = false;
 
 			decimal resultant = varR;        /* Function Result  */
 			decimal varP = resultant;
@@ -858,19 +858,19 @@ namespace BelriTro
 
 			do
 			{
-				// d flips every pass so the terms alternate in sign. The first term after x is
-				// subtracted.
-				if (d == false)
-					d = true;
+				// subtractTerm flips every pass so the terms alternate in sign. The first term after
+				// x is subtracted.
+				if (subtractTerm == false)
+					subtractTerm = true;
 				else
-					d = false;
+					subtractTerm = false;
 			
 				varCont += 2;
 				// Turns the previous term x^(n-2)/(n-2)! into x^n/n!. Example: varCont = 3 gives
 				// x/(3*2) * x^2 = x^3/6.
 				varR  = varR / (varCont*(varCont-1)) * varAngleInRadians * varAngleInRadians;
 
-				if(d)
+				if(subtractTerm)
 					resultant = resultant - varR;
 				else
 					resultant = resultant + varR;
@@ -915,19 +915,19 @@ namespace BelriTro
 			decimal resultant = varR;        /* Function Result  */
 			decimal varP  = resultant;
 			int varCont = 0;
-			bool d =false;
+			bool subtractTerm =false;
 
 			do
 			{
-				if (d == false)
-					d = true;
+				if (subtractTerm == false)
+					subtractTerm = true;
 				else
-					d = false;
+					subtractTerm = false;
 			
 				varCont += 2;
 				varR  = varR / (varCont*(varCont -1)) * varAngleInRadians * varAngleInRadians;
 
-				if(d)
+				if(subtractTerm)
 					resultant = resultant - varR;
 				else
 					resultant = resultant + varR;
@@ -978,7 +978,7 @@ namespace BelriTro
 			decimal varSinP = SinX;      
 			decimal varCosP = CosX;      
 			int varCont = 1;       
-			bool d =false;
+			bool subtractTerm =false;
 			
 			do
 			{
@@ -986,16 +986,16 @@ namespace BelriTro
 				// The sign follows the pair index varCont/2. Example: varCont = 2 gives 1 (odd),
 				// so x^2/2 and x^3/6 are subtracted. varCont = 4 gives 2 (even), so x^4/24 and
 				// x^5/120 are added.
-				d = IntOps.Odd(varCont/2);
+				subtractTerm = IntOps.Odd(varCont/2);
 				varR  = varR/varCont * varAngleInRadians;
-				if(d) 
+				if(subtractTerm) 
 					 CosX = CosX - varR;
 				else
 					CosX = CosX + varR;
         
 				varCont++;
 				varR  = varR/varCont * varAngleInRadians;
-				if(d) 
+				if(subtractTerm) 
 					SinX = SinX-varR;
 				else
 					SinX = SinX+varR;
@@ -1142,19 +1142,19 @@ namespace BelriTro
 			int varCont = 1;
 			decimal varR = X;
 			bool DoLoopLeave = false;
-			bool d = false;
+			bool subtractTerm = false;
 			decimal resultant = varR;
 			decimal varP = resultant;
 
 			do
-			{	if(d == false)
-					d =true;
+			{	if(subtractTerm == false)
+					subtractTerm =true;
 				else
-					d =false;
+					subtractTerm =false;
 
 				varCont += 2;
 				varR = varR * X * X;
-				if(d)
+				if(subtractTerm)
 					resultant = resultant - (varR / varCont);
 				else
 					resultant = resultant + (varR / varCont);
